@@ -995,4 +995,74 @@ namespace ZENVEFEN.Zenrolix.PrestamoAutos.WCFPrendarioSeguros {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GenericResponse", Namespace="http://schemas.datacontract.org/2004/07/WCFPrendarioSeguros.Entidades.Objec" +
+        "ts.Response")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(SegurosAutoResponse))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(SegurosVidaResponse))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(SegurosDesempleoResponse))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(SeguroVehiculoResponse))]
+    public class GenericResponse : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Enumeradores.Moneda", Namespace="http://schemas.datacontract.org/2004/07/WCFPrendarioSeguros.Entidades.O" +
+        "bjects")]
+    public enum EnumeradoresMoneda {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Colones = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Dolares = 1,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Enumeradores.TipoVehiculo", Namespace="http://schemas.datacontract.org/2004/07/WCFPrendarioSeguros.Entidades.O" +
+        "bjects")]
+    public enum EnumeradoresTipoVehiculo {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Nuevo = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Usado = 1,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Enumeradores.ModoCalculo", Namespace="http://schemas.datacontract.org/2004/07/WCFPrendarioSeguros.Entidades.O" +
+        "bjects")]
+    public enum EnumeradoresModoCalculo {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Porcentaje = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Monto = 1,
+    }
 }

@@ -1008,4 +1008,1140 @@ namespace ZENVEFEN.Zenrolix.PrestamoAutos.WCFServiciosGenerales {
         [System.Runtime.Serialization.EnumMemberAttribute()]
         PrestamoPrendario = 0,
     }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ClasificaGeneradorMonedaRequest", Namespace="http://schemas.datacontract.org/2004/07/ZENVEFEN.Zenrolix.WCFServiciosGenerales." +
+        "Entidades")]
+    [System.SerializableAttribute()]
+    public class ClasificaGeneradorMonedaRequest : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CuotaPrestamoField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string FechaSolicitudField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string IdClienteField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string IdSolicitudField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string IdentificacionField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string IncidenteField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string MonedaField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private ZENVEFEN.Zenrolix.PrestamoAutos.WCFServiciosGenerales.EnumeradorProcesoRensatix ProcesoField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string TasaCambioField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string TotalIngresoBrutoColonesField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string TotalIngresoBrutoDolaresField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string TotalIngresoNetoColonesField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string TotalIngresoNetoDolaresField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CuotaPrestamo {
+            get {
+                return this.CuotaPrestamoField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CuotaPrestamoField, value) != true)) {
+                    this.CuotaPrestamoField = value;
+                    this.RaisePropertyChanged("CuotaPrestamo");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string FechaSolicitud {
+            get {
+                return this.FechaSolicitudField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.FechaSolicitudField, value) != true)) {
+                    this.FechaSolicitudField = value;
+                    this.RaisePropertyChanged("FechaSolicitud");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string IdCliente {
+            get {
+                return this.IdClienteField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IdClienteField, value) != true)) {
+                    this.IdClienteField = value;
+                    this.RaisePropertyChanged("IdCliente");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string IdSolicitud {
+            get {
+                return this.IdSolicitudField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IdSolicitudField, value) != true)) {
+                    this.IdSolicitudField = value;
+                    this.RaisePropertyChanged("IdSolicitud");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Identificacion {
+            get {
+                return this.IdentificacionField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IdentificacionField, value) != true)) {
+                    this.IdentificacionField = value;
+                    this.RaisePropertyChanged("Identificacion");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Incidente {
+            get {
+                return this.IncidenteField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IncidenteField, value) != true)) {
+                    this.IncidenteField = value;
+                    this.RaisePropertyChanged("Incidente");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Moneda {
+            get {
+                return this.MonedaField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.MonedaField, value) != true)) {
+                    this.MonedaField = value;
+                    this.RaisePropertyChanged("Moneda");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ZENVEFEN.Zenrolix.PrestamoAutos.WCFServiciosGenerales.EnumeradorProcesoRensatix Proceso {
+            get {
+                return this.ProcesoField;
+            }
+            set {
+                if ((this.ProcesoField.Equals(value) != true)) {
+                    this.ProcesoField = value;
+                    this.RaisePropertyChanged("Proceso");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string TasaCambio {
+            get {
+                return this.TasaCambioField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TasaCambioField, value) != true)) {
+                    this.TasaCambioField = value;
+                    this.RaisePropertyChanged("TasaCambio");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string TotalIngresoBrutoColones {
+            get {
+                return this.TotalIngresoBrutoColonesField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TotalIngresoBrutoColonesField, value) != true)) {
+                    this.TotalIngresoBrutoColonesField = value;
+                    this.RaisePropertyChanged("TotalIngresoBrutoColones");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string TotalIngresoBrutoDolares {
+            get {
+                return this.TotalIngresoBrutoDolaresField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TotalIngresoBrutoDolaresField, value) != true)) {
+                    this.TotalIngresoBrutoDolaresField = value;
+                    this.RaisePropertyChanged("TotalIngresoBrutoDolares");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string TotalIngresoNetoColones {
+            get {
+                return this.TotalIngresoNetoColonesField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TotalIngresoNetoColonesField, value) != true)) {
+                    this.TotalIngresoNetoColonesField = value;
+                    this.RaisePropertyChanged("TotalIngresoNetoColones");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string TotalIngresoNetoDolares {
+            get {
+                return this.TotalIngresoNetoDolaresField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TotalIngresoNetoDolaresField, value) != true)) {
+                    this.TotalIngresoNetoDolaresField = value;
+                    this.RaisePropertyChanged("TotalIngresoNetoDolares");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ObtenerNivelCapacidadPagoDeudorRequest", Namespace="http://schemas.datacontract.org/2004/07/ZENVEFEN.Zenrolix.WCFServiciosGenerales." +
+        "Entidades")]
+    [System.SerializableAttribute()]
+    public class ObtenerNivelCapacidadPagoDeudorRequest : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CuotaPrestamoField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string FechaSolicitudField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string IdClienteField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string IdSolicitudField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string IdentificacionField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string IncidenteField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string MonedaField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private ZENVEFEN.Zenrolix.PrestamoAutos.WCFServiciosGenerales.EnumeradorProcesoRensatix ProcesoField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string TasaCambioField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string TotalIngresoBrutoColonesField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string TotalIngresoBrutoDolaresField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string TotalIngresoNetoColonesField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string TotalIngresoNetoDolaresField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CuotaPrestamo {
+            get {
+                return this.CuotaPrestamoField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CuotaPrestamoField, value) != true)) {
+                    this.CuotaPrestamoField = value;
+                    this.RaisePropertyChanged("CuotaPrestamo");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string FechaSolicitud {
+            get {
+                return this.FechaSolicitudField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.FechaSolicitudField, value) != true)) {
+                    this.FechaSolicitudField = value;
+                    this.RaisePropertyChanged("FechaSolicitud");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string IdCliente {
+            get {
+                return this.IdClienteField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IdClienteField, value) != true)) {
+                    this.IdClienteField = value;
+                    this.RaisePropertyChanged("IdCliente");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string IdSolicitud {
+            get {
+                return this.IdSolicitudField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IdSolicitudField, value) != true)) {
+                    this.IdSolicitudField = value;
+                    this.RaisePropertyChanged("IdSolicitud");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Identificacion {
+            get {
+                return this.IdentificacionField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IdentificacionField, value) != true)) {
+                    this.IdentificacionField = value;
+                    this.RaisePropertyChanged("Identificacion");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Incidente {
+            get {
+                return this.IncidenteField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IncidenteField, value) != true)) {
+                    this.IncidenteField = value;
+                    this.RaisePropertyChanged("Incidente");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Moneda {
+            get {
+                return this.MonedaField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.MonedaField, value) != true)) {
+                    this.MonedaField = value;
+                    this.RaisePropertyChanged("Moneda");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ZENVEFEN.Zenrolix.PrestamoAutos.WCFServiciosGenerales.EnumeradorProcesoRensatix Proceso {
+            get {
+                return this.ProcesoField;
+            }
+            set {
+                if ((this.ProcesoField.Equals(value) != true)) {
+                    this.ProcesoField = value;
+                    this.RaisePropertyChanged("Proceso");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string TasaCambio {
+            get {
+                return this.TasaCambioField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TasaCambioField, value) != true)) {
+                    this.TasaCambioField = value;
+                    this.RaisePropertyChanged("TasaCambio");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string TotalIngresoBrutoColones {
+            get {
+                return this.TotalIngresoBrutoColonesField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TotalIngresoBrutoColonesField, value) != true)) {
+                    this.TotalIngresoBrutoColonesField = value;
+                    this.RaisePropertyChanged("TotalIngresoBrutoColones");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string TotalIngresoBrutoDolares {
+            get {
+                return this.TotalIngresoBrutoDolaresField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TotalIngresoBrutoDolaresField, value) != true)) {
+                    this.TotalIngresoBrutoDolaresField = value;
+                    this.RaisePropertyChanged("TotalIngresoBrutoDolares");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string TotalIngresoNetoColones {
+            get {
+                return this.TotalIngresoNetoColonesField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TotalIngresoNetoColonesField, value) != true)) {
+                    this.TotalIngresoNetoColonesField = value;
+                    this.RaisePropertyChanged("TotalIngresoNetoColones");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string TotalIngresoNetoDolares {
+            get {
+                return this.TotalIngresoNetoDolaresField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TotalIngresoNetoDolaresField, value) != true)) {
+                    this.TotalIngresoNetoDolaresField = value;
+                    this.RaisePropertyChanged("TotalIngresoNetoDolares");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ObtenerDatosSensibilizacionRequest", Namespace="http://schemas.datacontract.org/2004/07/ZENVEFEN.Zenrolix.WCFServiciosGenerales." +
+        "Entidades")]
+    [System.SerializableAttribute()]
+    public class ObtenerDatosSensibilizacionRequest : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CuotaPrestamoField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string FechaSolicitudField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string IdClienteField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string IdSolicitudField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string IdentificacionField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string IncidenteField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string MonedaField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private ZENVEFEN.Zenrolix.PrestamoAutos.WCFServiciosGenerales.EnumeradorProcesoRensatix ProcesoField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string TasaCambioField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string TotalIngresoBrutoColonesField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string TotalIngresoBrutoDolaresField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string TotalIngresoNetoColonesField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string TotalIngresoNetoDolaresField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CuotaPrestamo {
+            get {
+                return this.CuotaPrestamoField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CuotaPrestamoField, value) != true)) {
+                    this.CuotaPrestamoField = value;
+                    this.RaisePropertyChanged("CuotaPrestamo");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string FechaSolicitud {
+            get {
+                return this.FechaSolicitudField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.FechaSolicitudField, value) != true)) {
+                    this.FechaSolicitudField = value;
+                    this.RaisePropertyChanged("FechaSolicitud");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string IdCliente {
+            get {
+                return this.IdClienteField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IdClienteField, value) != true)) {
+                    this.IdClienteField = value;
+                    this.RaisePropertyChanged("IdCliente");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string IdSolicitud {
+            get {
+                return this.IdSolicitudField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IdSolicitudField, value) != true)) {
+                    this.IdSolicitudField = value;
+                    this.RaisePropertyChanged("IdSolicitud");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Identificacion {
+            get {
+                return this.IdentificacionField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IdentificacionField, value) != true)) {
+                    this.IdentificacionField = value;
+                    this.RaisePropertyChanged("Identificacion");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Incidente {
+            get {
+                return this.IncidenteField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IncidenteField, value) != true)) {
+                    this.IncidenteField = value;
+                    this.RaisePropertyChanged("Incidente");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Moneda {
+            get {
+                return this.MonedaField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.MonedaField, value) != true)) {
+                    this.MonedaField = value;
+                    this.RaisePropertyChanged("Moneda");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ZENVEFEN.Zenrolix.PrestamoAutos.WCFServiciosGenerales.EnumeradorProcesoRensatix Proceso {
+            get {
+                return this.ProcesoField;
+            }
+            set {
+                if ((this.ProcesoField.Equals(value) != true)) {
+                    this.ProcesoField = value;
+                    this.RaisePropertyChanged("Proceso");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string TasaCambio {
+            get {
+                return this.TasaCambioField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TasaCambioField, value) != true)) {
+                    this.TasaCambioField = value;
+                    this.RaisePropertyChanged("TasaCambio");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string TotalIngresoBrutoColones {
+            get {
+                return this.TotalIngresoBrutoColonesField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TotalIngresoBrutoColonesField, value) != true)) {
+                    this.TotalIngresoBrutoColonesField = value;
+                    this.RaisePropertyChanged("TotalIngresoBrutoColones");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string TotalIngresoBrutoDolares {
+            get {
+                return this.TotalIngresoBrutoDolaresField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TotalIngresoBrutoDolaresField, value) != true)) {
+                    this.TotalIngresoBrutoDolaresField = value;
+                    this.RaisePropertyChanged("TotalIngresoBrutoDolares");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string TotalIngresoNetoColones {
+            get {
+                return this.TotalIngresoNetoColonesField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TotalIngresoNetoColonesField, value) != true)) {
+                    this.TotalIngresoNetoColonesField = value;
+                    this.RaisePropertyChanged("TotalIngresoNetoColones");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string TotalIngresoNetoDolares {
+            get {
+                return this.TotalIngresoNetoDolaresField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TotalIngresoNetoDolaresField, value) != true)) {
+                    this.TotalIngresoNetoDolaresField = value;
+                    this.RaisePropertyChanged("TotalIngresoNetoDolares");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ObtenerDatosCICBDRequest", Namespace="http://schemas.datacontract.org/2004/07/ZENVEFEN.Zenrolix.WCFServiciosGenerales." +
+        "Entidades")]
+    [System.SerializableAttribute()]
+    public class ObtenerDatosCICBDRequest : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int IdClienteField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string IdentificacionField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int IncidenteField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private ZENVEFEN.Zenrolix.PrestamoAutos.WCFServiciosGenerales.EnumeradorProcesoRensatix ProcesoField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int SolicitudField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int IdCliente {
+            get {
+                return this.IdClienteField;
+            }
+            set {
+                if ((this.IdClienteField.Equals(value) != true)) {
+                    this.IdClienteField = value;
+                    this.RaisePropertyChanged("IdCliente");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Identificacion {
+            get {
+                return this.IdentificacionField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IdentificacionField, value) != true)) {
+                    this.IdentificacionField = value;
+                    this.RaisePropertyChanged("Identificacion");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Incidente {
+            get {
+                return this.IncidenteField;
+            }
+            set {
+                if ((this.IncidenteField.Equals(value) != true)) {
+                    this.IncidenteField = value;
+                    this.RaisePropertyChanged("Incidente");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ZENVEFEN.Zenrolix.PrestamoAutos.WCFServiciosGenerales.EnumeradorProcesoRensatix Proceso {
+            get {
+                return this.ProcesoField;
+            }
+            set {
+                if ((this.ProcesoField.Equals(value) != true)) {
+                    this.ProcesoField = value;
+                    this.RaisePropertyChanged("Proceso");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Solicitud {
+            get {
+                return this.SolicitudField;
+            }
+            set {
+                if ((this.SolicitudField.Equals(value) != true)) {
+                    this.SolicitudField = value;
+                    this.RaisePropertyChanged("Solicitud");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ObtenerInformacionClienteRequest", Namespace="http://schemas.datacontract.org/2004/07/ZENVEFEN.Zenrolix.WCFServiciosGenerales." +
+        "Entidades")]
+    [System.SerializableAttribute()]
+    public class ObtenerInformacionClienteRequest : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string IdentificacionField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string IncidenteField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private ZENVEFEN.Zenrolix.PrestamoAutos.WCFServiciosGenerales.EnumeradorProcesoRensatix ProcesoField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Identificacion {
+            get {
+                return this.IdentificacionField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IdentificacionField, value) != true)) {
+                    this.IdentificacionField = value;
+                    this.RaisePropertyChanged("Identificacion");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Incidente {
+            get {
+                return this.IncidenteField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IncidenteField, value) != true)) {
+                    this.IncidenteField = value;
+                    this.RaisePropertyChanged("Incidente");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ZENVEFEN.Zenrolix.PrestamoAutos.WCFServiciosGenerales.EnumeradorProcesoRensatix Proceso {
+            get {
+                return this.ProcesoField;
+            }
+            set {
+                if ((this.ProcesoField.Equals(value) != true)) {
+                    this.ProcesoField = value;
+                    this.RaisePropertyChanged("Proceso");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ObtenerCategoriaRiesgoRequest", Namespace="http://schemas.datacontract.org/2004/07/ZENVEFEN.Zenrolix.WCFServiciosGenerales." +
+        "Entidades")]
+    [System.SerializableAttribute()]
+    public class ObtenerCategoriaRiesgoRequest : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string IdentificacionField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string IncidenteField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private ZENVEFEN.Zenrolix.PrestamoAutos.WCFServiciosGenerales.EnumeradorProcesoRensatix ProcesoField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Identificacion {
+            get {
+                return this.IdentificacionField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IdentificacionField, value) != true)) {
+                    this.IdentificacionField = value;
+                    this.RaisePropertyChanged("Identificacion");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Incidente {
+            get {
+                return this.IncidenteField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IncidenteField, value) != true)) {
+                    this.IncidenteField = value;
+                    this.RaisePropertyChanged("Incidente");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ZENVEFEN.Zenrolix.PrestamoAutos.WCFServiciosGenerales.EnumeradorProcesoRensatix Proceso {
+            get {
+                return this.ProcesoField;
+            }
+            set {
+                if ((this.ProcesoField.Equals(value) != true)) {
+                    this.ProcesoField = value;
+                    this.RaisePropertyChanged("Proceso");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ObtenerEstratoSocialRequest", Namespace="http://schemas.datacontract.org/2004/07/ZENVEFEN.Zenrolix.WCFServiciosGenerales." +
+        "Entidades")]
+    [System.SerializableAttribute()]
+    public class ObtenerEstratoSocialRequest : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string IdentificacionField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string IncidenteField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private ZENVEFEN.Zenrolix.PrestamoAutos.WCFServiciosGenerales.EnumeradorProcesoRensatix ProcesoField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Identificacion {
+            get {
+                return this.IdentificacionField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IdentificacionField, value) != true)) {
+                    this.IdentificacionField = value;
+                    this.RaisePropertyChanged("Identificacion");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Incidente {
+            get {
+                return this.IncidenteField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IncidenteField, value) != true)) {
+                    this.IncidenteField = value;
+                    this.RaisePropertyChanged("Incidente");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ZENVEFEN.Zenrolix.PrestamoAutos.WCFServiciosGenerales.EnumeradorProcesoRensatix Proceso {
+            get {
+                return this.ProcesoField;
+            }
+            set {
+                if ((this.ProcesoField.Equals(value) != true)) {
+                    this.ProcesoField = value;
+                    this.RaisePropertyChanged("Proceso");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ObtenerNumeroBoletaRequest", Namespace="http://schemas.datacontract.org/2004/07/ZENVEFEN.Zenrolix.WCFServiciosGenerales." +
+        "Entidades")]
+    [System.SerializableAttribute()]
+    public class ObtenerNumeroBoletaRequest : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string IdentificacionField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string IncidenteField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private ZENVEFEN.Zenrolix.PrestamoAutos.WCFServiciosGenerales.EnumeradorProcesoRensatix ProcesoField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Identificacion {
+            get {
+                return this.IdentificacionField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IdentificacionField, value) != true)) {
+                    this.IdentificacionField = value;
+                    this.RaisePropertyChanged("Identificacion");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Incidente {
+            get {
+                return this.IncidenteField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IncidenteField, value) != true)) {
+                    this.IncidenteField = value;
+                    this.RaisePropertyChanged("Incidente");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ZENVEFEN.Zenrolix.PrestamoAutos.WCFServiciosGenerales.EnumeradorProcesoRensatix Proceso {
+            get {
+                return this.ProcesoField;
+            }
+            set {
+                if ((this.ProcesoField.Equals(value) != true)) {
+                    this.ProcesoField = value;
+                    this.RaisePropertyChanged("Proceso");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
 }
